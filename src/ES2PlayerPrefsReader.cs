@@ -36,7 +36,7 @@ internal sealed class ES2PlayerPrefsReader : ES2Reader
 				// 00 becomes 05 07.
 				while( ms.ReadByte() == 0 ) {
 					ms.SetLength( ms.Length - 1 );
-					ms.Position = ms.Length - 1;
+					ms.Position = Math.Max( ms.Length - 1, 0 ); // Data of zeros alone ends empty.
 				}
 			}
 

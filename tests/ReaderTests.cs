@@ -33,5 +33,7 @@ public class ReaderTests
 		PlayerPrefs.SetString( "save", Convert.ToBase64String( data ) );
 		Assert.Equal( new byte[] { 5, 7 }, Read( new ES2PlayerPrefsReader( "save" ) ) );
 		Assert.Empty( Read( new ES2PlayerPrefsReader( "missing" ) ) );
+		PlayerPrefs.SetString( "zeros", Convert.ToBase64String( new byte[ 3 ] ) );
+		Assert.Empty( Read( new ES2PlayerPrefsReader( "zeros" ) ) );
 	}
 }
